@@ -24,7 +24,7 @@ namespace Translation_Installer
 
             //Scaricare la traduzione da internet.
             form.SetLabelText("Scarico i file di traduzione...");
-            Uri baseUri = new Uri("https://fan-translation.example");
+            Uri baseUri = new Uri(Environment.GetEnvironmentVariable("TRANSLATION_SERVER") ?? "https://fan-translation.example");
             Uri rel = new Uri("releases/latest.zip", UriKind.Relative);
             Uri url = new Uri(baseUri, rel);
 

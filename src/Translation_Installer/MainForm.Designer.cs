@@ -472,6 +472,7 @@ namespace Translation_Installer
             this.Name = "MainForm";
             this.Padding = new System.Windows.Forms.Padding(13, 12, 13, 12);
             this.Text = "Undertale Spaghetti Installer";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             this.Load += new System.EventHandler(this.MainForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.MainPictureBox)).EndInit();
             this.IntroPanel.ResumeLayout(false);

@@ -74,6 +74,12 @@ namespace Translation_Installer
             ExtraComponentsCheckList.SetItemChecked(1, Installer.Options.DifferentFolder);
         }
 
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Every way out (Esci, Avvia Undertale, the close box) passes here.
+            TempFolder.CleanUp();
+        }
+
         #endregion
 
         #region Panel Management
