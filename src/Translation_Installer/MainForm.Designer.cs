@@ -450,6 +450,7 @@ namespace Translation_Installer
             this.linkLabel1.TabIndex = 39;
             this.linkLabel1.TabStop = true;
             this.linkLabel1.Text = "https://goo.gl/forms/FORM_ID";
+            this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
             // 
             // MainForm
             // 

@@ -69,8 +69,10 @@ namespace Translation_Installer
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            // Checklist index 1 is "Installa in una cartella a parte". Indices here and in the
-            // checklist handler must match the item order set in the designer.
+            // Checklist index 0 is "Crea un collegamento sul Desktop" and index 1 is "Installa in
+            // una cartella a parte". Indices here and in the checklist handler must match the item
+            // order set in the designer.
+            ExtraComponentsCheckList.SetItemChecked(0, Installer.Options.Shortcut);
             ExtraComponentsCheckList.SetItemChecked(1, Installer.Options.DifferentFolder);
         }
 
@@ -189,6 +191,11 @@ namespace Translation_Installer
         private void HelpLinkLabel_Click(object sender, EventArgs e)
         {
             Process.Start("http://translation-team.example/#contatti");
+        }
+
+        private void linkLabel1_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://goo.gl/forms/FORM_ID");
         }
 
         private void UpdatePercentage(object sender, DownloadProgressChangedEventArgs e)
