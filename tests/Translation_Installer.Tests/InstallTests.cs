@@ -29,10 +29,9 @@ namespace Translation_Installer.Tests
             File.WriteAllBytes(Path.Combine(game, "data.win"), Zip(
                 ("TXTR/0.png", "texture"), ("FONT_new/0.png", "font"), ("AUDO/85.wav", "english song"), ("translate.txt", "english")));
 
-            int port;
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             byte[] release = Zip(("Spritesheets/spr_title_0.png", "titolo"), ("Fonts/fnt_main.png", "carattere"),
                 ("Translation.txt", "* Ciao!"), ("Audio/Flowey.wav", "canzone"), ("Audio/Oh-Yes.ogg", "oh sì"), ("Banner.png", "banner"));
