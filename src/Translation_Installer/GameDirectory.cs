@@ -48,7 +48,7 @@ namespace Translation_Installer
             }
 
             var exeFiles = Directory.EnumerateFiles(directory).Where(file => System.IO.Path.GetExtension(file) == ".exe");
-            ExePath = exeFiles.Count() > 0 ? exeFiles.First() : "";
+            ExePath = exeFiles.FirstOrDefault(file => CheckSum(file, unextractedExeHash)) ?? exeFiles.FirstOrDefault(file => CheckSum(file, extractedExeHash)) ?? "";
             
             if (exeFiles.Any(file => CheckSum(file, unextractedExeHash)))
             {

@@ -238,6 +238,7 @@ namespace Translation_Installer
             this.ExtraComponentsCheckList.Size = new System.Drawing.Size(267, 123);
             this.ExtraComponentsCheckList.TabIndex = 34;
             this.ExtraComponentsCheckList.SelectedIndexChanged += new System.EventHandler(this.ExtraComponentsCheckList_SelectedIndexChanged);
+            this.ExtraComponentsCheckList.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ExtraComponentsCheckList_ItemCheck);
             // 
             // InfoLabel5
             // 

@@ -206,9 +206,19 @@ namespace Translation_Installer
         private void ExtraComponentsCheckList_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is the desktop shortcut and index 1 is the separate folder. Both options are
-            // re-read on every change, so Installer.Options always mirrors the whole list.
+            // re-read on every selection change; ItemCheck below covers a toggle that keeps the
+            // selection, such as the space bar.
             Installer.Options.Shortcut = ExtraComponentsCheckList.GetItemCheckState(0) == CheckState.Checked;
             Installer.Options.DifferentFolder = ExtraComponentsCheckList.GetItemCheckState(1) == CheckState.Checked;
+        }
+
+        private void ExtraComponentsCheckList_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // ItemCheck comes before the box changes, so the new state is read from e.
+            if (e.Index == 0)
+                Installer.Options.Shortcut = e.NewValue == CheckState.Checked;
+            else
+                Installer.Options.DifferentFolder = e.NewValue == CheckState.Checked;
         }
 
         private void SteamButton_Click(object sender, EventArgs e)

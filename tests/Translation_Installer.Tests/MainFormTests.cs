@@ -108,6 +108,11 @@ namespace Translation_Installer.Tests
                 list.SetItemChecked(1, true);
                 list.SelectedIndex = 1;
                 Assert.True(Installer.Options.DifferentFolder);
+
+                // The space bar toggles the selected item (CheckedListBox.OnKeyPress calls
+                // SetItemChecked) and leaves the selection as it is.
+                list.SetItemChecked(1, false);
+                Assert.False(Installer.Options.DifferentFolder);
             }
         }
 
