@@ -9,14 +9,17 @@ namespace Translation_Installer
     {
         public async static Task Extract(string filePath, string outputDirectory)
         {
-            Process process = Process.Start(new ProcessStartInfo(ExePath)
+            using (Process process = Process.Start(new ProcessStartInfo(ExePath)
             {
                 Arguments = string.Format("x \"{0}\" -aoa -o\"{1}\"", filePath, outputDirectory),
                 WindowStyle = ProcessWindowStyle.Hidden,
                 CreateNoWindow = true
-            });
-
-            await process.WaitForExitAsync();
+            }))
+            {
+                await process.WaitForExitAsync();
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException("Non sono riuscito a estrarre " + Path.GetFileName(filePath) + "!");
+            }
         }
 
         private static string ExePath

@@ -9,26 +9,28 @@ namespace Translation_Installer
     {
         public async static Task Dump(string dataWinPath, string outputDirectory)
         {
-            Process process = Process.Start(new ProcessStartInfo(WinExtract)
+            using (Process process = Process.Start(new ProcessStartInfo(WinExtract)
             {
                 Arguments = string.Format("\"{0}\" \"{1}\" -tt", dataWinPath, outputDirectory),
                 WindowStyle = ProcessWindowStyle.Hidden,
                 CreateNoWindow = true
-            });
-
-            await process.WaitForExitAsync();
+            }))
+            {
+                await process.WaitForExitAsync();
+            }
         }
 
         public async static Task Repack(string repackDirectory, string outputFile)
         {
-            Process process = Process.Start(new ProcessStartInfo(WinPack)
+            using (Process process = Process.Start(new ProcessStartInfo(WinPack)
             {
                 Arguments = string.Format("\"{0}\" \"{1}\" -tt", repackDirectory, outputFile),
                 WindowStyle = ProcessWindowStyle.Hidden,
                 CreateNoWindow = true
-            });
-
-            await process.WaitForExitAsync();
+            }))
+            {
+                await process.WaitForExitAsync();
+            }
         }
 
         private static string WinExtract

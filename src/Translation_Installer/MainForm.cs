@@ -62,9 +62,11 @@ namespace Translation_Installer
         /// </summary>
         public async Task DataDownload(Uri uri, string filePath)
         {
-            var client = new WebClient();
-            client.DownloadProgressChanged += DownProgressChanged;
-            await client.DownloadFileTaskAsync(uri, filePath);
+            using (var client = new WebClient())
+            {
+                client.DownloadProgressChanged += DownProgressChanged;
+                await client.DownloadFileTaskAsync(uri, filePath);
+            }
         }
 
         private void MainForm_Load(object sender, EventArgs e)
