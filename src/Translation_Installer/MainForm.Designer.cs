@@ -45,12 +45,12 @@ namespace Translation_Installer
             this.StartGameButton = new System.Windows.Forms.Button();
             this.InfoLabel7 = new System.Windows.Forms.Label();
             this.ErrorPanel = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.HelpOfferLabel = new System.Windows.Forms.Label();
             this.HelpLinkLabel = new System.Windows.Forms.LinkLabel();
             this.InfoLabel10 = new System.Windows.Forms.Label();
             this.InfoLabel9 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.ReportLabel = new System.Windows.Forms.Label();
+            this.ReportLinkLabel = new System.Windows.Forms.LinkLabel();
             ((System.ComponentModel.ISupportInitialize)(this.MainPictureBox)).BeginInit();
             this.IntroPanel.SuspendLayout();
             this.GameVersionPanel.SuspendLayout();
@@ -321,8 +321,8 @@ namespace Translation_Installer
             // 
             // FinishPanel
             // 
-            this.FinishPanel.Controls.Add(this.linkLabel1);
-            this.FinishPanel.Controls.Add(this.label2);
+            this.FinishPanel.Controls.Add(this.ReportLinkLabel);
+            this.FinishPanel.Controls.Add(this.ReportLabel);
             this.FinishPanel.Controls.Add(this.InfoLabel8);
             this.FinishPanel.Controls.Add(this.StartGameButton);
             this.FinishPanel.Controls.Add(this.InfoLabel7);
@@ -373,7 +373,7 @@ namespace Translation_Installer
             // 
             // ErrorPanel
             // 
-            this.ErrorPanel.Controls.Add(this.label1);
+            this.ErrorPanel.Controls.Add(this.HelpOfferLabel);
             this.ErrorPanel.Controls.Add(this.HelpLinkLabel);
             this.ErrorPanel.Controls.Add(this.InfoLabel10);
             this.ErrorPanel.Controls.Add(this.InfoLabel9);
@@ -385,16 +385,16 @@ namespace Translation_Installer
             this.ErrorPanel.TabIndex = 41;
             this.ErrorPanel.Visible = false;
             // 
-            // label1
+            // HelpOfferLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.label1.Location = new System.Drawing.Point(36, 271);
-            this.label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(256, 17);
-            this.label1.TabIndex = 36;
-            this.label1.Text = "Saremo più che felici di darti una mano!";
+            this.HelpOfferLabel.AutoSize = true;
+            this.HelpOfferLabel.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.HelpOfferLabel.Location = new System.Drawing.Point(36, 271);
+            this.HelpOfferLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.HelpOfferLabel.Name = "HelpOfferLabel";
+            this.HelpOfferLabel.Size = new System.Drawing.Size(256, 17);
+            this.HelpOfferLabel.TabIndex = 36;
+            this.HelpOfferLabel.Text = "Saremo più che felici di darti una mano!";
             // 
             // HelpLinkLabel
             // 
@@ -430,28 +430,28 @@ namespace Translation_Installer
             this.InfoLabel9.TabIndex = 33;
             this.InfoLabel9.Text = "Oh-oh! C'è stato qualche problema\r\nnel corso dell'installazione.";
             // 
-            // label2
+            // ReportLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.label2.Location = new System.Drawing.Point(28, 79);
-            this.label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(273, 34);
-            this.label2.TabIndex = 38;
-            this.label2.Text = "Se dovessi trovare errori nella traduzione,\r\npuoi segnalarceli seguendo questo link:";
+            this.ReportLabel.AutoSize = true;
+            this.ReportLabel.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.ReportLabel.Location = new System.Drawing.Point(28, 79);
+            this.ReportLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ReportLabel.Name = "ReportLabel";
+            this.ReportLabel.Size = new System.Drawing.Size(273, 34);
+            this.ReportLabel.TabIndex = 38;
+            this.ReportLabel.Text = "Se dovessi trovare errori nella traduzione,\r\npuoi segnalarceli seguendo questo link:";
             // 
-            // linkLabel1
+            // ReportLinkLabel
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Location = new System.Drawing.Point(30, 123);
-            this.linkLabel1.Margin = new System.Windows.Forms.Padding(3, 2, 3, 0);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(274, 17);
-            this.linkLabel1.TabIndex = 39;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "https://goo.gl/forms/FORM_ID";
-            this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
+            this.ReportLinkLabel.AutoSize = true;
+            this.ReportLinkLabel.Location = new System.Drawing.Point(30, 123);
+            this.ReportLinkLabel.Margin = new System.Windows.Forms.Padding(3, 2, 3, 0);
+            this.ReportLinkLabel.Name = "ReportLinkLabel";
+            this.ReportLinkLabel.Size = new System.Drawing.Size(274, 17);
+            this.ReportLinkLabel.TabIndex = 39;
+            this.ReportLinkLabel.TabStop = true;
+            this.ReportLinkLabel.Text = "https://goo.gl/forms/FORM_ID";
+            this.ReportLinkLabel.Click += new System.EventHandler(this.ReportLinkLabel_Click);
             // 
             // MainForm
             // 
@@ -524,9 +524,9 @@ namespace Translation_Installer
         private System.Windows.Forms.LinkLabel HelpLinkLabel;
         private System.Windows.Forms.Label InfoLabel10;
         private System.Windows.Forms.Label InfoLabel9;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label HelpOfferLabel;
         private System.Windows.Forms.Label DownloadProgressLabel;
-        private System.Windows.Forms.LinkLabel linkLabel1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.LinkLabel ReportLinkLabel;
+        private System.Windows.Forms.Label ReportLabel;
     }
 }

@@ -195,7 +195,7 @@ namespace Translation_Installer
             Process.Start("http://translation-team.example/#contatti");
         }
 
-        private void linkLabel1_Click(object sender, EventArgs e)
+        private void ReportLinkLabel_Click(object sender, EventArgs e)
         {
             Process.Start("https://goo.gl/forms/FORM_ID");
         }
