@@ -227,11 +227,11 @@ namespace Translation_Installer
         {
             // This guesses the default Steam library under Program Files (x86). If that folder is
             // not a valid game directory, the user is asked to pick one by hand.
-            GameDirectory direct = new GameDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), @"Steam\", @"steamapps\", @"common\", @"Undertale\"));
+            GameDirectory gameDirectory = new GameDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), @"Steam\", @"steamapps\", @"common\", @"Undertale\"));
 
-            if (!direct.Valid)
+            if (!gameDirectory.Valid)
             {
-                MessageBox.Show($"La cartella d'installazione che abbiamo trovato non è valida:\n{direct.ErrorMessage}\nSelezionane una manualmente.",
+                MessageBox.Show($"La cartella d'installazione che abbiamo trovato non è valida:\n{gameDirectory.ErrorMessage}\nSelezionane una manualmente.",
                     "Undertale Spaghetti Installer",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
@@ -244,17 +244,17 @@ namespace Translation_Installer
                 // If the dialog is cancelled, the previous selection and the Next button state are
                 // left untouched.
                 if (result != DialogResult.OK) return;
-                direct = new GameDirectory(dialog.SelectedPath);
-                if (!direct.Valid)
+                gameDirectory = new GameDirectory(dialog.SelectedPath);
+                if (!gameDirectory.Valid)
                 {
-                    MessageBox.Show(direct.ErrorMessage, "Undertale Spaghetti Installer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(gameDirectory.ErrorMessage, "Undertale Spaghetti Installer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // The radio button is unchecked so a rejected folder does not appear selected.
                     SteamButton.Checked = false;
                     return;
                 }
             }
 
-            Installer.InstallationDirectory = direct;
+            Installer.InstallationDirectory = gameDirectory;
             NextButton.Enabled = true;
         }
 
@@ -266,8 +266,8 @@ namespace Translation_Installer
             };
             var result = dialog.ShowDialog();
             if (result != DialogResult.OK) return;
-            var direct = new GameDirectory(dialog.SelectedPath);
-            if (!direct.Valid)
+            var gameDirectory = new GameDirectory(dialog.SelectedPath);
+            if (!gameDirectory.Valid)
             {
                 MessageBox.Show("La cartella specificata non è corretta!", "Undertale Spaghetti Installer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // The radio button is unchecked so a rejected folder does not appear selected.
@@ -275,7 +275,7 @@ namespace Translation_Installer
                 return;
             }
 
-            Installer.InstallationDirectory = direct;
+            Installer.InstallationDirectory = gameDirectory;
             NextButton.Enabled = true;
         }
 
